@@ -126,7 +126,7 @@ namespace Tellerex.XPathBuilder
             {
                 XmlNodeList nodes = xpath.getXPath(xpathQuery);
                 int itemfind = -1;
-                // Here a null node list is not checked for, unlike in FillIntellisense.
+                if (nodes == null) return;
                 foreach (XmlNode node in nodes)
                 {
                     this.List.Sort();

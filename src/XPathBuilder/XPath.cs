@@ -83,6 +83,7 @@ namespace Tellerex.XPathBuilder
                     // An expression that does not compile throws here. The outer catch then makes
                     // the method return null.
                     System.Xml.XPath.XPathExpression xpe = navigator.Compile(xpath);
+                    if (this.nsmgr != null) xpe.SetContext(this.nsmgr);
                     object value = navigator.Evaluate(xpe);
                     // isset value?
                     if (value != null)

@@ -167,12 +167,10 @@ namespace Tellerex.XPathBuilder.RichText
                 return @"\cf2 " + match + @"\cf0 ";
             }
 
-            // This branch does not reset to cf0, so the comment colour stays on for the text that
-            // follows until the next \cfN.
             if (match.Groups["comment"].Success)
             {
                 // Viene controllato se è un commento
-                return @"\cf3 " + this.FormatCodeNewLine(match.ToString()) + @" ";
+                return @"\cf3 " + this.FormatCodeNewLine(match.ToString()) + @"\cf0 ";
             }
 
             if (match.Groups["doctype"].Success)
