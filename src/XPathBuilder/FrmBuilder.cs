@@ -29,7 +29,9 @@ namespace Tellerex.XPathBuilder
 
         private void FrmBuilder_Load(object sender, EventArgs e)
         {
-            // Opened here, once the views have their handles, so that their Rtf can be set.
+            // Opened here, once the views have their handles, so that their Rtf can be set; a
+            // hidden view's handle is made here too, else Mono drops its colours when it shows.
+            System.IntPtr handle = this.rtbXmlResult.Handle;
             if (this.filesource.Length > 0)
             {
                 this.openFile(this.filesource);

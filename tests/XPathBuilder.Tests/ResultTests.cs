@@ -22,6 +22,7 @@ namespace XPathBuilder.Tests
             Assert.True(form.rtbXmlResult.Visible);
             Assert.Contains("<Root>", form.rtbXmlResult.Text);
             Assert.Contains("<book id=\"b2\" xmlns=\"urn:library\">", form.rtbXmlResult.Text);
+            Assert.Contains(@"\red255\green0\blue0", form.rtbXmlResult.Rtf);
 
             form.mnuViewXmlSource.PerformClick();
             form.mnuViewResultTree.PerformClick();
