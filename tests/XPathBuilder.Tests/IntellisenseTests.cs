@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Xml;
 using Tellerex.XPathBuilder;
 using Xunit;
 
@@ -25,9 +26,10 @@ namespace XPathBuilder.Tests
         [Fact]
         public void AttributeHelpListsNamesAndToleratesAQueryWithNoResult()
         {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(Builder.Books);
             XPath xpath = new XPath();
-            xpath.XmlDocument.LoadXml(Builder.Books);
-            xpath.XmlDocument = xpath.XmlDocument;
+            xpath.XmlDocument = doc;
             Intellisense intellisense = new Intellisense();
             intellisense.GetIntellisense(xpath, "//def:book[@", 12, xpath.XmlDocument);
             Assert.Equal(new[] { "id", "lang" }, intellisense.List.Cast<string>());
