@@ -28,6 +28,8 @@ namespace Tellerex.SVG
             }
             catch
             {
+                // A value with a unit or a percent, such as "50%", is written as given.
+                ret = value;
             }
 
             return ret;
@@ -44,8 +46,8 @@ namespace Tellerex.SVG
 
             try
             {
-                // Any parse failure is rethrown here, unlike get_value_3_digits, which falls back
-                // to "0".
+                // Any parse failure is rethrown here, unlike get_value_3_digits, which writes the
+                // value as given.
                 ret = float.Parse(value).ToString(mynfi);
                 return ret;
             }

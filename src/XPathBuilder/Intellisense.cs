@@ -135,7 +135,7 @@ namespace Tellerex.XPathBuilder
                         itemfind = this.List.BinarySearch(att.Name);
                         if (itemfind < 0)
                         {
-                            this.List.Add(att.Name);
+                            this.List.Insert(~itemfind, att.Name);
                         }
                     }
                 }

@@ -316,27 +316,27 @@ namespace Tellerex.XPathBuilder
                             }
                             catch { } break;
                         case "RecentFiles": this.RecentFilesCount = byte.Parse(child.Attributes["count"].Value); break;
-                        case "FormFind": this.formFindOpacity = byte.Parse(child.Attributes["opacityPercent"].Value); break;
+                        case "FormFind": this.FindOpacity = byte.Parse(child.Attributes["opacityPercent"].Value); break;
                     }
                 }
                 {
                     // The XmlResult element carries both the checked attribute and this
                     // BackgroundColor child.
                     System.Xml.XmlNode nodeColorResult = this.doc.SelectSingleNode(@"/Settings/Application/XmlResult/BackgroundColor");
-                    this.XmlResultBackgroundColor = this.getColorFromXmlNode(nodeColorResult);
+                    this.XmlResultBackgroundColor = this.getColorFromXmlNode(nodeColorResult, this.XmlResultBackgroundColor);
                     {
                         System.Xml.XmlNode nodeColors = this.doc.SelectSingleNode(@"/Settings/XmlEditor/Colors");
                         foreach (System.Xml.XmlNode child in nodeColors.ChildNodes)
                         {
                             switch (child.Name)
                             {
-                                case "Element": this.Element = this.getColorFromXmlNode(child); break;
-                                case "XmlDeclaration": this.XmlDeclaration = this.getColorFromXmlNode(child); break;
-                                case "Comment": this.Comment = this.getColorFromXmlNode(child); break;
-                                case "Doctype": this.Doctype = this.getColorFromXmlNode(child); break;
-                                case "Cdata": this.Cdata = this.getColorFromXmlNode(child); break;
-                                case "AttributeName": this.AttributeName = this.getColorFromXmlNode(child); break;
-                                case "AttributeValue": this.AttributeValue = this.getColorFromXmlNode(child); break;
+                                case "Element": this.Element = this.getColorFromXmlNode(child, this.Element); break;
+                                case "XmlDeclaration": this.XmlDeclaration = this.getColorFromXmlNode(child, this.XmlDeclaration); break;
+                                case "Comment": this.Comment = this.getColorFromXmlNode(child, this.Comment); break;
+                                case "Doctype": this.Doctype = this.getColorFromXmlNode(child, this.Doctype); break;
+                                case "Cdata": this.Cdata = this.getColorFromXmlNode(child, this.Cdata); break;
+                                case "AttributeName": this.AttributeName = this.getColorFromXmlNode(child, this.AttributeName); break;
+                                case "AttributeValue": this.AttributeValue = this.getColorFromXmlNode(child, this.AttributeValue); break;
                             }
                         }
                     }
@@ -351,12 +351,12 @@ namespace Tellerex.XPathBuilder
         /// get color from xml node
         /// </summary>
         /// <param name="node"></param>
+        /// <param name="color"></param>
         /// <returns></returns>
-        private System.Drawing.Color getColorFromXmlNode(System.Xml.XmlNode node)
+        private System.Drawing.Color getColorFromXmlNode(System.Xml.XmlNode node, System.Drawing.Color color)
         {
-            // Returned unchanged if parsing fails. R, G or B children that are missing count as 0,
-            // so a node holding only <R>255</R> gives pure red.
-            System.Drawing.Color color = System.Drawing.Color.Black;
+            // The given colour is returned unchanged if parsing fails. R, G or B children that are
+            // missing count as 0, so a node holding only <R>255</R> gives pure red.
             try
             {
                 int r = 0, g = 0, b = 0;
@@ -369,7 +369,7 @@ namespace Tellerex.XPathBuilder
                         case "B": b = int.Parse(child1.InnerText); break;
                     }
                 }
-                // Components outside 0..255 throw here, which is reported and leaves Black. Alpha
+                // Components outside 0..255 throw here, which is reported and keeps the colour. Alpha
                 // is always 255.
                 color = System.Drawing.Color.FromArgb(r, g, b);
             }

@@ -41,6 +41,27 @@ namespace XPathBuilder.Tests
         }
 
         [Fact]
+        public void SourceViewKeepsBracesAndBackslashes()
+        {
+            FrmBuilder form = Builder.start(Builder.writeFile("<?xml-stylesheet href=\"a\\b.xsl\"?><a><!-- C:\\new {x} -->f(){ }</a>"));
+            Assert.Contains("href=\"a\\b.xsl\"", form.rtbXmlSource.Text);
+            Assert.Contains("<!-- C:\\new {x} -->", form.rtbXmlSource.Text);
+            Assert.Contains("f(){ }</a>", form.rtbXmlSource.Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void SvgWriterKeepsRotateAngleAndLengthUnits()
+        {
+            Tellerex.SVG.Elements.SVG_use use = new Tellerex.SVG.Elements.SVG_use();
+            use.width = "50%";
+            use.Attrib_Transform.AddRotate("45", "10", "20");
+            XmlElement element = use.CreateMe(new XmlDocument());
+            Assert.Equal("rotate(45,10,20)", element.GetAttribute("transform"));
+            Assert.Equal("50%", element.GetAttribute("width"));
+        }
+
+        [Fact]
         public void SaveResultAsXmlKeepsNodesAndAttributes()
         {
             FrmBuilder form = Builder.startWithBooks();

@@ -97,15 +97,15 @@ namespace Tellerex.SVG.Attributes
         }
 
         /// <summary>
-        /// Writes exactly two arguments, e.g. ("45","10") gives "rotate(45,10)".
+        /// Writes the angle and the centre, e.g. ("45","10","20") gives "rotate(45,10,20)".
         /// </summary>
-        internal void AddRotate(string cx, string cy)
+        internal void AddRotate(string rotateAngle, string cx, string cy)
         {
             try
             {
                 if (mProperty.Length > 0) mProperty.Append(" ");
                 mProperty.Append(
-                    "rotate(" +
+                    "rotate(" + rotateAngle.Replace(",", ".").ToString() + "," +
                     cx.Replace(",", ".").ToString() + "," + cy.Replace(",", ".").ToString() +
                     ")"
                     );

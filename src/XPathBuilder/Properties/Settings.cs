@@ -27,19 +27,17 @@ namespace Tellerex.XPathBuilder.Properties
                 // from both constructing an instance.
                 if ((Settings.m_Value == null))
                 {
-                    // The lock is released in the finally only when the inner test passes; if
-                    // another thread filled m_Value first, Exit is never reached.
                     System.Threading.Monitor.Enter(Settings.m_SyncObject);
-                    if ((Settings.m_Value == null))
+                    try 
                     {
-                        try 
+                        if ((Settings.m_Value == null))
                         {
                             Settings.m_Value = new Settings();
                         }
-                        finally 
-                        {
-                            System.Threading.Monitor.Exit(Settings.m_SyncObject);
-                        }
+                    }
+                    finally 
+                    {
+                        System.Threading.Monitor.Exit(Settings.m_SyncObject);
                     }
                 }
                 return Settings.m_Value;

@@ -77,9 +77,9 @@ namespace Tellerex.XPathBuilder.RichText
             try
             {
                 string keywords = string.Empty;
-                // This pattern only turns line breaks into \par, whether raw newlines or the
-                // escaped CR LF entities, inside comment, doctype, CDATA and other spans.
-                keywords += @"(?<line>\n)|(?<line>&\#xD;&\#xA;)";
+                // This pattern turns line breaks into \par, whether raw newlines or the escaped CR
+                // LF entities, and escapes backslashes, braces and characters outside ASCII.
+                keywords += @"(?<line>\n)|(?<line>&\#xD;&\#xA;)|(?<char>(?-i:[\\{}\u0080-\uFFFF]))";
 
                 // Viene istanziata l'espressione regolare per il ritorno a capo
                 this.codeRegexNewLine = new Regex(keywords,RegexOptions.IgnoreCase	| RegexOptions.Multiline | RegexOptions.IgnorePatternWhitespace);
@@ -107,9 +107,9 @@ namespace Tellerex.XPathBuilder.RichText
                 keywords2 = keywords2 +"|";
                 keywords2 = keywords2 + @"(?<att_value>""[\s\S]*?"")";
                 keywords2 = keywords2 +"|";
-                // A backslash outside the other groups must be escaped, because a lone backslash
-                // starts an RTF control word.
-                keywords2 = keywords2 + @"(?<backslash>\\)";
+                // A backslash or brace outside the other groups must be escaped, because a lone
+                // backslash starts an RTF control word and braces open and close RTF groups.
+                keywords2 = keywords2 + @"(?<backslash>(?-i:[\\{}\u0080-\uFFFF]))";
                 
                 
                 
@@ -160,11 +160,10 @@ namespace Tellerex.XPathBuilder.RichText
                 return @"\par";
             }
             
-            // The declaration is copied as is, so a backslash inside it reaches the RTF unescaped.
             if (match.Groups["xml_dec"].Success)
             {
                 // Viene controllato se è una dichiarazione xml
-                return @"\cf2 " + match + @"\cf0 ";
+                return @"\cf2 " + this.FormatCodeNewLine(match.ToString()) + @"\cf0 ";
             }
 
             if (match.Groups["comment"].Success)
@@ -201,17 +200,13 @@ namespace Tellerex.XPathBuilder.RichText
             {
                 // Viene controllato se è un attribute value
                 string value = this.FormatCodeNewLine(match.ToString());
-                // Backslashes are doubled for RTF, then the \par codes added just before are
-                // restored. For example, a\b becomes a\\b while \par stays \par.
-                value = value.Replace(@"\",@"\\");
-                value = value.Replace(@"\\par",@"\par");
                 return @"\cf7 " + value + @"\cf0 ";
             }
 
             if (match.Groups["backslash"].Success)
             {
                 // Viene prelevato il backslash
-                return @"\\";
+                return this.FormatCodeNewLine(match.ToString());
             }
             // Reached only if no named group succeeded, which the pattern does not allow for a
             // match.
@@ -231,11 +226,11 @@ namespace Tellerex.XPathBuilder.RichText
 
             if (match.Groups["line"].Success)
             {
-                // Every match of codeRegexNewLine is a line break, so the empty return is not
-                // reached in practice.
                 return @"\par";
             }
-            return "";
+            // A character outside ASCII is written as its signed 16-bit \u code.
+            char c = match.ToString()[0];
+            return c < 128 ? @"\" + c : @"\u" + (short)c + "?";
         }
 
 

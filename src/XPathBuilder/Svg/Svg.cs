@@ -228,6 +228,10 @@ namespace Tellerex.XPathBuilder.Svg
                 // One measured line height, scaled by 1.2, serves as the indent step, the line
                 // step and the rect size, so all layout scales with the font.
                 _x	=_rect_width = _y = _rect_height = measureString.Height * 1.2F;
+                sf.Dispose();
+                formGraphics.Dispose();
+                bm.Dispose();
+                arial12.Dispose();
             }
             catch (Exception ex)
             {
