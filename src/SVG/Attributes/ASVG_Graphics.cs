@@ -18,7 +18,7 @@ namespace Tellerex.SVG.Attributes
 							    /// list-item and table_row_group as table-row-group.
 							    /// </summary>
 							    inline,
-							    tellerex,
+							    block,
 							    list_item,
 							    run_in,
 							    compact,
