@@ -17,7 +17,7 @@ namespace Tellerex.XPathBuilder
             // argument, an empty string is passed.
             if (args.Length > 0)
             {
-                filesource = args[0].ToString();
+                filesource = args[0];
             }
             Application.Run(new FrmBuilder(filesource));
 

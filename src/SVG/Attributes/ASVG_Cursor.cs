@@ -30,7 +30,7 @@ namespace Tellerex.SVG.Attributes
 					// A uri value writes the stored uri as the cursor instead of the enum name.
 					if(cursor == e_cursor.uri)
 					{
-						element.SetAttribute("cursor", uri.ToString());
+						element.SetAttribute("cursor", uri);
 					}
 					else
 					{

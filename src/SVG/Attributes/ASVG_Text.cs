@@ -38,7 +38,7 @@ namespace Tellerex.SVG.Attributes
                 if( writing_mode != e_writing_mode.none ) {
                     element.SetAttribute(
                         "writing-mode",
-                        ((e_writing_mode)this.writing_mode).ToString().Replace("_", "-")
+                        this.writing_mode.ToString().Replace("_", "-")
                         );
                 }
             }

@@ -310,7 +310,7 @@ namespace Tellerex.SVG.Attributes
                     {
                         // Only commas are changed here, so "90,5" becomes "90.5" and no unit is
                         // added.
-                        gov = glyph_orientation_vertical_angle.ToString().Replace(",", ".");
+                        gov = glyph_orientation_vertical_angle.Replace(",", ".");
                     }
                     else { gov = glyph_orientation_vertical.ToString().Replace("_", "-"); }
 				    element.SetAttribute("glyph-orientation-vertical", gov);
@@ -319,7 +319,7 @@ namespace Tellerex.SVG.Attributes
 			    if(kerning != e_kerning.none)
 			    {
 				    string	k = "";
-                    if (kerning == e_kerning.length) { k = kerning_length.ToString().Replace(",", "."); }
+                    if (kerning == e_kerning.length) { k = kerning_length.Replace(",", "."); }
 				    else { k = kerning.ToString().Replace("_", "-"); }
 				    element.SetAttribute("kerning", k);
 			    }
@@ -327,7 +327,7 @@ namespace Tellerex.SVG.Attributes
 			    if(letter_spacing != e_letter_spacing.none)
 			    {
 				    string	letSpacing = "";
-				    if(letter_spacing == e_letter_spacing.length){ letSpacing = letter_spacing_length.ToString().Replace(",","."); }
+				    if(letter_spacing == e_letter_spacing.length){ letSpacing = letter_spacing_length.Replace(",","."); }
 				    else { letSpacing = letter_spacing.ToString().Replace("_","-"); }
 				    element.SetAttribute("letter-spacing", letSpacing);
 			    }
@@ -335,7 +335,7 @@ namespace Tellerex.SVG.Attributes
 			    if(word_spacing != e_word_spacing.none)
 			    {
 				    string	wordSpacing = "";
-                    if (word_spacing == e_word_spacing.length) { wordSpacing = word_spacing_length.ToString().Replace(",", "."); }
+                    if (word_spacing == e_word_spacing.length) { wordSpacing = word_spacing_length.Replace(",", "."); }
 				    else { wordSpacing = word_spacing.ToString().Replace("_", "-"); }
 				    element.SetAttribute("word-spacing", wordSpacing);
 			    }

@@ -27,12 +27,12 @@ namespace Tellerex.SVG.Attributes
                 if (mProperty.Length > 0) mProperty.Append(" ");
                 mProperty.Append(
                     "matrix(" +
-                    a.Replace(",", ".").ToString() + "," +
-                    b.Replace(",", ".").ToString() + "," +
-                    c.Replace(",", ".").ToString() + "," +
-                    d.Replace(",", ".").ToString() + "," +
-                    e.Replace(",", ".").ToString() + "," +
-                    f.Replace(",", ".").ToString() +
+                    a.Replace(",", ".") + "," +
+                    b.Replace(",", ".") + "," +
+                    c.Replace(",", ".") + "," +
+                    d.Replace(",", ".") + "," +
+                    e.Replace(",", ".") + "," +
+                    f.Replace(",", ".") +
                     ")"
                     );
             }
@@ -49,7 +49,7 @@ namespace Tellerex.SVG.Attributes
                 if (mProperty.Length > 0) mProperty.Append(" ");
                 mProperty.Append(
                     "translate(" +
-                    tx.Replace(",", ".").ToString() + "," + ty.Replace(",", ".").ToString() +
+                    tx.Replace(",", ".") + "," + ty.Replace(",", ".") +
                     ")"
                     );
             }
@@ -66,7 +66,7 @@ namespace Tellerex.SVG.Attributes
                 if (mProperty.Length > 0) mProperty.Append(" ");
                 mProperty.Append(
                     "scale(" +
-                    sx.Replace(",", ".").ToString() + "," + sy.Replace(",", ".").ToString() +
+                    sx.Replace(",", ".") + "," + sy.Replace(",", ".") +
                     ")"
                     );
             }
@@ -86,7 +86,7 @@ namespace Tellerex.SVG.Attributes
                 if (mProperty.Length > 0) mProperty.Append(" ");
                 mProperty.Append(
                     "scale(" +
-                    sx.Replace(",", ".").ToString() +
+                    sx.Replace(",", ".") +
                     ")"
                     );
             }
@@ -105,8 +105,8 @@ namespace Tellerex.SVG.Attributes
             {
                 if (mProperty.Length > 0) mProperty.Append(" ");
                 mProperty.Append(
-                    "rotate(" + rotateAngle.Replace(",", ".").ToString() + "," +
-                    cx.Replace(",", ".").ToString() + "," + cy.Replace(",", ".").ToString() +
+                    "rotate(" + rotateAngle.Replace(",", ".") + "," +
+                    cx.Replace(",", ".") + "," + cy.Replace(",", ".") +
                     ")"
                     );
             }
@@ -123,7 +123,7 @@ namespace Tellerex.SVG.Attributes
                 if (mProperty.Length > 0) mProperty.Append(" ");
                 mProperty.Append(
                     "skewX(" +
-                    skewAngle.Replace(",", ".").ToString() +
+                    skewAngle.Replace(",", ".") +
                     ")"
                     );
             }
@@ -140,7 +140,7 @@ namespace Tellerex.SVG.Attributes
                 if (mProperty.Length > 0) mProperty.Append(" ");
                 mProperty.Append(
                     "skewY(" +
-                    skewAngle.Replace(",", ".").ToString() +
+                    skewAngle.Replace(",", ".") +
                     ")"
                     );
             }

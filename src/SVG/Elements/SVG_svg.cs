@@ -106,17 +106,17 @@ namespace Tellerex.SVG.Elements
                 Attrib_PreserveAspectRatio.WriteMe(me);
                 Attrib_ZoomAndPan.WriteMe(me);
 
-                if (this.xmlns != "") { me.SetAttribute("xmlns", this.xmlns.ToString()); }
+                if (this.xmlns != "") { me.SetAttribute("xmlns", this.xmlns); }
 
                 // A comma becomes a dot so that values formatted with a decimal comma, such as
                 // "12,5", are written as "12.5".
-                if (this.x != "") { me.SetAttribute("x", this.x.ToString().Replace(",", ".")); }
-                if (this.y != "") { me.SetAttribute("y", this.y.ToString().Replace(",", ".")); }
-                if (this.width != "") { me.SetAttribute("width", this.width.ToString().Replace(",", ".")); }
-                if (this.height != "") { me.SetAttribute("height", this.height.ToString().Replace(",", ".")); }
+                if (this.x != "") { me.SetAttribute("x", this.x.Replace(",", ".")); }
+                if (this.y != "") { me.SetAttribute("y", this.y.Replace(",", ".")); }
+                if (this.width != "") { me.SetAttribute("width", this.width.Replace(",", ".")); }
+                if (this.height != "") { me.SetAttribute("height", this.height.Replace(",", ".")); }
                 // The same replacement applies to version and baseProfile, so "1,1" becomes "1.1".
-                if (this.version != "") { me.SetAttribute("version", this.version.ToString().Replace(",", ".")); }
-                if (this.baseProfile != "") { me.SetAttribute("baseProfile", this.baseProfile.ToString().Replace(",", ".")); }
+                if (this.version != "") { me.SetAttribute("version", this.version.Replace(",", ".")); }
+                if (this.baseProfile != "") { me.SetAttribute("baseProfile", this.baseProfile.Replace(",", ".")); }
             }
             catch (System.Exception ex)
             {

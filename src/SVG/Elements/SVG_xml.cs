@@ -57,7 +57,7 @@ namespace Tellerex.SVG.Elements
 		    {
       			// Uses single-quoted attribute text; encoding is skipped when it is "", but
       			// standalone is always appended.
-      			if(encoding!=""){sb.Append(" encoding='"+encoding.ToString()+"'");}
+      			if(encoding!=""){sb.Append(" encoding='"+encoding+"'");}
 			    sb.Append(" standalone='"+standalone.ToString()+"'");
 		    }
 		    catch (Exception ex)

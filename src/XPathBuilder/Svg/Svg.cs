@@ -140,7 +140,7 @@ namespace Tellerex.XPathBuilder.Svg
 								SVG_text txt = new SVG_text();
 								txt.x = get_pos(_x, pos_x);
 								txt.y = get_pos(_y, _y_count);
-								txt.innerText = subnode.InnerText.ToString(); ;
+								txt.innerText = subnode.InnerText;
 								txt.Attrib_Paint.fill = "green";
 								element.AppendChild(txt.CreateMe(_doc));
 							}
@@ -198,7 +198,7 @@ namespace Tellerex.XPathBuilder.Svg
 				var rect = new SVG_rect();
 				rect.rx = "2";
 				rect.width = _rect_width.ToString();
-				rect.height = _rect_height.ToString(); ;
+				rect.height = _rect_height.ToString();
 				rect.Attrib_Paint.fill = "none";
 				rect.Attrib_Paint.stroke = "steelblue";
 				rect.Attrib_Core.id = "element";
