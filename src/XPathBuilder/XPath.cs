@@ -96,8 +96,7 @@ namespace Tellerex.XPathBuilder
                         result.SetAttribute("value", value.ToString());
 
                         root.AppendChild(result);
-                        System.Xml.XmlNode node = root;
-                        nodeList = node.ChildNodes;
+                        nodeList = root.ChildNodes;
                     }
                 }
             }

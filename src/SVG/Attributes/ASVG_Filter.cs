@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using System.Text;
 
 namespace Tellerex.SVG.Attributes
 {
@@ -25,7 +24,6 @@ namespace Tellerex.SVG.Attributes
 		/// </summary>
 		internal void WriteMe(XmlElement element)
 		{
-			StringBuilder sb = new StringBuilder();
 			try
 			{
 				if(filter !="") {element.SetAttribute("filter",filter);}

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using System.Text;
 
 namespace Tellerex.SVG.Attributes
 {
@@ -26,7 +25,6 @@ namespace Tellerex.SVG.Attributes
 
 		internal void WriteMe(XmlElement element)
 		{
-			StringBuilder sb = new StringBuilder();
 			try
 			{
 				if(@class !="") {element.SetAttribute("class",@class);}

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using System.Text;
 
 namespace Tellerex.SVG.Attributes
 {
@@ -28,12 +27,8 @@ namespace Tellerex.SVG.Attributes
 
 		#region metodi privati di gestione
 
-		/// <summary>
-		/// The StringBuilder is never used; only the enum check decides the output.
-		/// </summary>
 		internal void WriteMe(XmlElement element)
 		{
-			StringBuilder sb = new StringBuilder();
 			try
 			{
 				if(zoomAndPan != e_zoomAndPan.none) {element.SetAttribute("zoomAndPan",zoomAndPan.ToString());}

@@ -82,8 +82,6 @@ namespace Tellerex.SVG.Elements
 		/// </summary>
 		public XmlElement CreateMe( XmlDocument doc)
 		{
-			XmlElement oDocumentElement = doc.DocumentElement;
-
 			XmlElement element = doc.CreateElement("rect");			
 
 			try

@@ -243,12 +243,9 @@ namespace Tellerex.XPathBuilder.RichText
         private string FormatCode(string source)
         {
 
-            // Viene inizializzato il sorgente da formattare
-            StringBuilder sb = new StringBuilder(source);
-
             // aggiungo il colore
 
-            source = this.codeRegex.Replace(sb.ToString(), new MatchEvaluator(this.MatchEvalXml));
+            source = this.codeRegex.Replace(source, new MatchEvaluator(this.MatchEvalXml));
             
             //Viene ritornato il sorgente formattato
             return source;
