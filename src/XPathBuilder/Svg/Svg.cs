@@ -216,22 +216,22 @@ namespace Tellerex.XPathBuilder.Svg
         {
             try
             {
-                var arial12 = new Font(font.Name, font.Size, font.Style, GraphicsUnit.Point);
+                var measureFont = new Font(font.Name, font.Size, font.Style, GraphicsUnit.Point);
                 var bm = new Bitmap(1, 1);
-                var formGraphics = Graphics.FromImage(bm);
-                formGraphics.SmoothingMode = SmoothingMode.AntiAlias;
-                formGraphics.PageUnit = GraphicsUnit.Pixel;
-                formGraphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
+                var graphics = Graphics.FromImage(bm);
+                graphics.SmoothingMode = SmoothingMode.AntiAlias;
+                graphics.PageUnit = GraphicsUnit.Pixel;
+                graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
                 var sf = new StringFormat(StringFormat.GenericTypographic);
-                var x = new PointF(0.000F, 0.000F);
-                var measureString = formGraphics.MeasureString("Test", arial12, x, sf);
+                var origin = new PointF(0.000F, 0.000F);
+                var textSize = graphics.MeasureString("Test", measureFont, origin, sf);
                 // One measured line height, scaled by 1.2, serves as the indent step, the line
                 // step and the rect size, so all layout scales with the font.
-                _x	=_rect_width = _y = _rect_height = measureString.Height * 1.2F;
+                _x	=_rect_width = _y = _rect_height = textSize.Height * 1.2F;
                 sf.Dispose();
-                formGraphics.Dispose();
+                graphics.Dispose();
                 bm.Dispose();
-                arial12.Dispose();
+                measureFont.Dispose();
             }
             catch (Exception ex)
             {
